@@ -51,11 +51,10 @@ namespace BaltieProject
             // Convert.ToInt32 throws FormatException or OverflowException on non-numeric or
             // out-of-range input; null at end of input gives 0.
             cislo = Convert.ToInt32(Console.ReadLine());
-            int soucin=1;
+            long soucin=1;
             for(int i=1; i<=10; i++)
             {
-                // Overflows silently past int range, since the build is unchecked by default.
-                soucin=i*cislo;
+                soucin=(long)i*cislo;
                 Console.WriteLine(i+"x"+cislo+"="+soucin);
             }
 			XConsoleUtility.WaitForKey();
